@@ -349,7 +349,7 @@ public partial class SwoopController : uScriptLogic
    {
       if(relayCallCount<MaxRelayCallCount){relayCallCount=0;}
       event_UnityEngine_GameObject_GameObject_26 = (GameObject)e.GameObject;
-      event_UnityEngine_GameObject_Controller_26 = (string)e.Controller;
+      event_UnityEngine_GameObject_Controller_26 = (CharacterController)e.Controller;
       event_UnityEngine_GameObject_Collider_26 = (Collider)e.Collider;
       event_UnityEngine_GameObject_RigidBody_26 = (Rigidbody)e.RigidBody;
       event_UnityEngine_GameObject_Transform_26 = (Transform)e.Transform;

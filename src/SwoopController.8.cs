@@ -632,4 +632,210 @@ public partial class SwoopController : uScriptLogic
             uScriptDebug.Log("Possible infinite loop detected in uScript SwoopController.uscript at Destroy.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
         }
     }
+    
+    /// <summary>
+    /// Entry for destroying Swoop after node 102 has destroyed Light. On Out it raises custom
+    /// event 31, as node 106 does after 103.
+    /// </summary>
+    void Relay_In_107()
+    {
+        int loopCounter = relayCallCount++;
+        if (loopCounter < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("bf15bd97-c5e3-4846-8466-fbf886232823", "Destroy", new ContinueExecution(Relay_In_107)))
+                return;
+        
+            //Declare a list to hold the target items.
+            List<GameObject> targetObjects = new List<GameObject>();
+            
+            //UnregisterForEvent
+            if (Swoop_previous != Swoop || !m_RegisteredForEvents)
+            {
+                if (null != Swoop_previous)
+                {
+                    uScript_ProxyController logicProxyController = null;
+                    if (null != (logicProxyController = Swoop_previous.GetComponent<uScript_ProxyController>()))
+                    {
+                        logicProxyController.OnHit -= Instance_OnHit_26;
+                    }
+                    
+                }
+                
+                Swoop_previous = Swoop;
+                
+                //RegisterForEvent
+                if (null != Swoop)
+                {
+                    uScript_ProxyController logicProxyController = null; 
+                    if (null == (logicProxyController = Swoop.GetComponent<uScript_ProxyController>()))
+                    {
+                        logicProxyController = Swoop.AddComponent<uScript_ProxyController>();
+                    }
+                    if (null != logicProxyController)
+                    {
+                        logicProxyController.OnHit += Instance_OnHit_26;
+                    }
+                    
+                }
+            }
+            //populate Target list from inputs
+            targetObjects.Add(Swoop);
+            logic_uScriptAct_Destroy_Target_107 = targetObjects.ToArray();
+            
+            //Pass Incoming Relay In to Outgoing Relay
+            logic_uScriptAct_Destroy_uScriptAct_Destroy_107.In(logic_uScriptAct_Destroy_Target_107, logic_uScriptAct_Destroy_DelayTime_107);
+            logic_uScriptAct_Destroy_WaitOneTick_107 = true;
+            
+            if (logic_uScriptAct_Destroy_uScriptAct_Destroy_107.Out == true)
+            {
+                Relay_SendCustomEvent_31( );
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript SwoopController.uscript at Destroy.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// Deferred entry for node 107. It raises custom event 31 only after WaitOneTick returns true
+    /// and the node reports Out.
+    /// </summary>
+    void Relay_WaitOneTick_107()
+    {
+        int loopCounter = relayCallCount++;
+        if (loopCounter < MaxRelayCallCount)
+        {
+        
+            //Declare a list to hold the target items.
+            List<GameObject> targetObjects = new List<GameObject>();
+            
+            //UnregisterForEvent
+            if (Swoop_previous != Swoop || !m_RegisteredForEvents)
+            {
+                if (null != Swoop_previous)
+                {
+                    uScript_ProxyController logicProxyController = null;
+                    if (null != (logicProxyController = Swoop_previous.GetComponent<uScript_ProxyController>()))
+                    {
+                        logicProxyController.OnHit -= Instance_OnHit_26;
+                    }
+                    
+                }
+                
+                Swoop_previous = Swoop;
+                
+                //RegisterForEvent
+                if (null != Swoop)
+                {
+                    uScript_ProxyController logicProxyController = null; 
+                    if (null == (logicProxyController = Swoop.GetComponent<uScript_ProxyController>()))
+                    {
+                        logicProxyController = Swoop.AddComponent<uScript_ProxyController>();
+                    }
+                    if (null != logicProxyController)
+                    {
+                        logicProxyController.OnHit += Instance_OnHit_26;
+                    }
+                    
+                }
+            }
+            //populate Target list from inputs
+            targetObjects.Add(Swoop);
+            logic_uScriptAct_Destroy_Target_107 = targetObjects.ToArray();
+            
+            //Pass Incoming Relay Out to Outgoing Relay
+            logic_uScriptAct_Destroy_WaitOneTick_107 = logic_uScriptAct_Destroy_uScriptAct_Destroy_107.WaitOneTick(  );
+            
+            if (logic_uScriptAct_Destroy_WaitOneTick_107 == true)
+            {
+                if (logic_uScriptAct_Destroy_uScriptAct_Destroy_107.Out == true)
+                {
+                    Relay_SendCustomEvent_31( );
+                }
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript SwoopController.uscript at Destroy.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// Publishes every graph variable to the master component under a "SwoopController.uscript:"
+    /// key, each frame and before a breakpoint pauses a node.
+    /// </summary>
+    void UpdateEditorValues()
+    {
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:0", local_0_UnityEngine_Vector2);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:6", local_6_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:7", local_7_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:12", local_12_UnityEngine_Vector2);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:13", local_13_UnityEngine_Vector2);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:21", local_21_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:25", local_25_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:29", local_29_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:52", local_52_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:53", local_53_UnityEngine_Vector3);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:56", local_56_System_String);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:58", local_58_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:62", local_62_UnityEngine_Vector3);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:66", local_66_System_Single);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:67", local_67_System_Single);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:76", local_76_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:78", local_78_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:83", local_83_UnityEngine_Vector2);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:90", local_90_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:91", local_91_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:94", local_94_UnityEngine_GameObject);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Barrier1", Barrier1);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Barrier2", Barrier2);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Barrier3", Barrier3);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Barrier4", Barrier4);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Barrier5", Barrier5);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:ButtonDown", ButtonDown);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:ButtonUp", ButtonUp);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Camera", Camera);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:LeftButton", LeftButton);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Light", Light);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:RightButton", RightButton);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:Swoop", Swoop);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:SwoopMesh", SwoopMesh);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("SwoopController.uscript:WhoWin", WhoWin);
+    }
+    
+    /// <summary>
+    /// True while a breakpoint is pending, and when this node has a breakpoint and is not the one
+    /// being resumed: the calling relay then returns at once. The node that stops is kept and
+    /// replayed by the next Update.
+    /// </summary>
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+        if (m_Breakpoint == true)
+        {
+            return true;
+        }
+
+        if (uScript_MasterComponent.LatestMasterComponent.HasBreakpoint(guid) == true)
+        {
+            if (uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid)
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+            }
+            else
+            {
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
+
+                UpdateEditorValues();
+
+                Debug.Log("uScript BREAK Node:" + name + " ((Time: " + Time.time + ")");
+                Debug.Break();
+
+                m_ContinueExecution = new ContinueExecution(method);
+                m_Breakpoint = true;
+                return true;
+            }
+        }
+        return false;
+    }
 }

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 #pragma warning disable 0108
 public partial class SwoopController : uScriptLogic
 {
@@ -16,6 +13,7 @@ public partial class SwoopController : uScriptLogic
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     private bool m_RegisteredForEvents = false;
+    private delegate void ContinueExecution();
     private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint;
     private int relayCallCount;
@@ -259,7 +257,7 @@ public partial class SwoopController : uScriptLogic
     /// Node 69 is the only move node that declares an explicit direction, up. Changing the enum
     /// value changes which way its target moves.
     /// </summary>
-    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_69 = uScriptAct_ControlGameObjectMove.Direction.up;
+    uScriptAct_ControlGameObjectMove.Direction logic_uScriptAct_ControlGameObjectMove_moveDirection_69 = uScriptAct_ControlGameObjectMove.Direction.Up;
     bool logic_uScriptAct_ControlGameObjectMove_useLocal_69 = (bool)true;
     GameObject logic_uScriptAct_ControlGameObjectMove_Target_71 = default(UnityEngine.GameObject);
     bool logic_uScriptAct_ControlGameObjectMove_useLocal_71 = (bool)true;
