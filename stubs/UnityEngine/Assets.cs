@@ -40,7 +40,8 @@ namespace UnityEngine
             string full = Path.Combine(AppContext.BaseDirectory, "Resources", path);
             string dir = Path.GetDirectoryName(full);
             string file = Path.GetFileName(full);
-            if (file.Length == 0 || !Directory.Exists(dir) || Directory.GetFiles(dir, file + ".*").Length == 0) return null;
+            if (file.Length == 0 || !Directory.Exists(dir)) return null;
+            if (!Array.Exists(Directory.GetFiles(dir, file + ".*"), f => Path.GetFileNameWithoutExtension(f) == file)) return null;
             Object asset = typeof(T) == typeof(GameObject) ? new GameObject(file, true) : (Object)Activator.CreateInstance(typeof(T));
             asset.name = file;
             return (T)asset;
