@@ -49,6 +49,7 @@ public static class Scenes
         swoop.AddComponent<CharacterController>().height = 1f;
         GameObject mesh = new GameObject("SwoopMesh");
         mesh.transform.parent = swoop.transform;
+        mesh.transform.localPosition = new Vector3(0f, 0.25f, 0f);
         Animation animation = mesh.AddComponent<Animation>();
         animation.AddClip(new AnimationClip { name = "Move" }, "Move");
         animation.AddClip(new AnimationClip { name = "Move1" }, "Move1");
