@@ -27,6 +27,7 @@ public static class Program
         {
             string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0) continue;
+            if (Console.IsInputRedirected) Console.WriteLine("> " + line);
             if (words[0] == "quit") return;
             if (words[0] == "touch" && words.Length == 4)
             {
