@@ -24,8 +24,6 @@ namespace UnityEngine
     public enum WrapMode
     {
         Default = 0,
-        Once = 1,
-        Loop = 2,
         ClampForever = 8,
     }
 
@@ -125,10 +123,9 @@ namespace UnityEngine
             {
                 if (!state.enabled) continue;
                 state.time += state.speed * deltaTime;
-                bool outside = state.time < 0f || state.time > state.length;
-                if (!outside) continue;
-                if (state.wrapMode == WrapMode.Loop) state.time = ((state.time % state.length) + state.length) % state.length;
-                else if (state.wrapMode == WrapMode.ClampForever) state.time = Math.Clamp(state.time, 0f, state.length);
+                if (state.time >= 0f && state.time <= state.length) continue;
+                // Past either end, a clamped clip holds its last frame and the others stop.
+                if (state.wrapMode == WrapMode.ClampForever) state.time = Math.Clamp(state.time, 0f, state.length);
                 else state.enabled = false;
             }
         }
