@@ -1,6 +1,7 @@
 // A stand-in for the Unity engine: the host side. It keeps the scene, steps frames in Unity's order
-// with a fixed 0.02 s step so that every run repeats exactly, takes this frame's touches, loads the
-// registered levels and keeps what a player would see.
+// with a fixed 0.02 s step so that the same input moves the scene the same way, takes this frame's
+// touches, loads the registered levels and keeps what a player would see. Chance is seeded anew on
+// each start, as Unity does; a caller that needs a fixed draw sets Random.InitState itself.
 using System;
 using System.Collections.Generic;
 
@@ -23,7 +24,7 @@ namespace UnityEngine
         /// <summary>The labels drawn by the last frame's OnGUI.</summary>
         public static readonly List<string> Labels = new List<string>();
 
-        /// <summary>Empties the scene and starts time, chance and the player's view afresh.</summary>
+        /// <summary>Empties the scene and starts time and the player's view afresh.</summary>
         public static void Reset()
         {
             foreach (GameObject go in objects) go.destroyed = true;
@@ -36,7 +37,6 @@ namespace UnityEngine
             OpenedUrls.Clear();
             Labels.Clear();
             Time.time = 0f;
-            Random.InitState(0);
             Input.touches = new Touch[0];
             RenderSettings.skybox = null;
             Application.loadedLevel = 0;

@@ -146,7 +146,7 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random generator = new System.Random(0);
+        static System.Random generator = new System.Random(Environment.TickCount);
 
         public static void InitState(int seed) { generator = new System.Random(seed); }
 
