@@ -161,10 +161,10 @@ public partial class SwoopController : uScriptLogic
       if (relayCallCount < MaxRelayCallCount) // check for an infinite loop.
       {
       if (CheckDebugBreak("85948694-d7e1-4991-ad51-a34f1813f2d8", "Compare String", new ContinueExecution(this.Relay_In_54))) { return; }
-      // Both inputs are taken from WhoWin. The Same output leads to the chain that starts at node
-      // 48, and the Different output leads to the chain that starts at node 60.
+      // WhoWin is compared with the name node 49 last read. The Same output leads to the chain
+      // that starts at node 48, and the Different output leads to the chain that starts at node 60.
       logic_uScriptCon_CompareString_A_54 = (string)WhoWin;
-      logic_uScriptCon_CompareString_B_54 = (string)WhoWin;
+      logic_uScriptCon_CompareString_B_54 = (string)local_25_System_String;
       logic_uScriptCon_CompareString_uScriptCon_CompareString_54.In(logic_uScriptCon_CompareString_A_54, logic_uScriptCon_CompareString_B_54);
       bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_54.Same;
       bool test_1 = logic_uScriptCon_CompareString_uScriptCon_CompareString_54.Different;

@@ -78,10 +78,18 @@ public class LevelTests
         GameObject.Find("Swoop").AddComponent<DestroyOrder>();
         Scenes.Frames(700);
         Assert.Equal(new[] { "Light", "Swoop" }, DestroyOrder.Names);
-        GameObject explosion = GameObject.Find("DetonatorOrange(Clone)");
+        // WhoWin differs from the name that node 49 has not read yet: the Different chain runs.
+        GameObject explosion = GameObject.Find("DetonatorBlue(Clone)");
         Assert.Equal(0.25f, explosion.transform.position.y); // SwoopMesh's local position
         Assert.Equal(0f, explosion.transform.position.x);
+        Assert.Null(GameObject.Find("DetonatorOrange(Clone)"));
         Assert.Equal(new[] { Scenes.WhoWin }, CustomEventLog.Received);
+
+        Play.Level().WhoWin = string.Empty; // two empty names are the Same
+        FlyInto("Barrier1");
+        Assert.NotNull(GameObject.Find("DetonatorOrange(Clone)"));
+        Assert.Null(GameObject.Find("DetonatorBlue(Clone)"));
+        Assert.Null(GameObject.Find("Swoop"));
     }
 
     [Fact]
@@ -124,7 +132,7 @@ public class LevelTests
     public void AMissingExplosionStopsTheCrash()
     {
         Play.Level();
-        Play.Without("DetonatorOrange.prefab", () => FlyInto("Barrier1"));
+        Play.Without("DetonatorBlue.prefab", () => FlyInto("Barrier1"));
         Assert.NotNull(GameObject.Find("Swoop"));
         Assert.NotNull(GameObject.Find("Light"));
         Assert.Empty(CustomEventLog.Received);
